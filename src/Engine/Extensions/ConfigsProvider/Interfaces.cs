@@ -1,0 +1,6 @@
+namespace Engine.Extensions.ConfigsProvider.Interfaces;
+
+public interface IConfigsProvider<T>
+{
+    bool GetBooleanValue(T property);
+}

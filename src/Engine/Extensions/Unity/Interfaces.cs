@@ -1,0 +1,6 @@
+namespace Engine.Extensions.Unity.Interfaces;
+
+public interface IUpdatable
+{
+    void Update();
+}

@@ -1,0 +1,3 @@
+namespace Engine.PluginWrappers.IAPs.Interfaces;
+
+public interface IIAPController : IDisposable;

@@ -1,0 +1,3 @@
+namespace Engine.PluginWrappers.Localization.Interfaces;
+
+public interface ITranslator : IDisposable;

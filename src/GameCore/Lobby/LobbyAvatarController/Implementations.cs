@@ -1,0 +1,3 @@
+namespace GameCore.Lobby.LobbyAvatarController.Implementations;
+
+public class LobbyAvatarController : ILobbyAvatarController;

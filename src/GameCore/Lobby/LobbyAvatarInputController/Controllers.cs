@@ -1,0 +1,3 @@
+namespace GameCore.Lobby.LobbyAvatarInputController.Controllers;
+
+public class LobbyAvatarInputController(ILobbyAvatarController avatarController) : ViewController<LobbyAvatarInputView>, ILobbyAvatarInputController;

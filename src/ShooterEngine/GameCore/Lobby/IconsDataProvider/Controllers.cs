@@ -1,0 +1,3 @@
+namespace ShooterEngine.GameCore.Lobby.IconsDataProvider.Controllers;
+
+public class IconsDataProvider : Interfaces.IIconsDataProvider;

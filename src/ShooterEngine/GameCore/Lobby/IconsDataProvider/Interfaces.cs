@@ -1,0 +1,3 @@
+namespace ShooterEngine.GameCore.Lobby.IconsDataProvider.Interfaces;
+
+public interface IIconsDataProvider;

@@ -1,0 +1,6 @@
+namespace ShooterEngine.GameCore.Lobby.ItemAwardWindow.Interfaces;
+
+public interface IItemAwardWindowController : IDisposable
+{
+    void Bind(ItemAwardWindowView view);
+}

@@ -1,0 +1,3 @@
+namespace ShooterEngine.GameCore.Lobby.Leagues.LeagueDataProvider.Implementations;
+
+public class LeagueDataProvider : DataProvider<League>, ILeagueDataProvider;

@@ -1,0 +1,8 @@
+namespace ShooterEngine.GameCore.Lobby.Leagues.RankWindow.Interfaces;
+
+public interface IRankWindowController
+{
+    void Bind(RankWindowView view);
+
+    void Initialize();
+}

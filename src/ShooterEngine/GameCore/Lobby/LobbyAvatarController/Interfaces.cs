@@ -1,0 +1,3 @@
+namespace ShooterEngine.GameCore.Lobby.LobbyAvatarController.Interfaces;
+
+public interface ILobbyAvatarController;

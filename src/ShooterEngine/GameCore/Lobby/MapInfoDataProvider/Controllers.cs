@@ -1,0 +1,3 @@
+namespace ShooterEngine.GameCore.Lobby.MapInfoDataProvider.Controllers;
+
+public class MapInfoDataProvider : DataProvider<MapInfo>, IMapInfoDataProvider;

@@ -1,0 +1,6 @@
+namespace ShooterEngine.GameCore.Lobby.StartModeGame.Interfaces;
+
+public interface IStartModeGameController
+{
+    void StartGame(EGameMode mode, string roomName);
+}

@@ -1,0 +1,3 @@
+namespace ShooterEngine.GameCore.Login.Controllers;
+
+public class NicknameValidator : Interfaces.INicknameValidator;

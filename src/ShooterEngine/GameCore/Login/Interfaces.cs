@@ -1,0 +1,3 @@
+namespace ShooterEngine.GameCore.Login.Interfaces;
+
+public interface INicknameValidator;

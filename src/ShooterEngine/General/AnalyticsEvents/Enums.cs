@@ -1,0 +1,6 @@
+namespace ShooterEngine.General.AnalyticsEvents.Enums;
+
+public enum EUiScreen
+{
+    MainMenu
+}

@@ -1,0 +1,3 @@
+namespace ShooterEngine.General.AutoConnector.Interfaces;
+
+public interface IAutoConnector;

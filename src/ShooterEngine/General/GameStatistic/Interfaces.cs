@@ -1,0 +1,8 @@
+namespace ShooterEngine.General.GameStatistic.Interfaces;
+
+public interface IGameStatisticStorage
+{
+    int Rating { get; }
+
+    void Load();
+}

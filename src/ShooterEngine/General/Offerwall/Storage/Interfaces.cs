@@ -1,0 +1,8 @@
+namespace ShooterEngine.General.Offerwall.Storage.Interfaces;
+
+public interface IOfferwallStorage
+{
+    void Initialization();
+
+    bool IsCompleted(Offer offer);
+}

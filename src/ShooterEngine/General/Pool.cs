@@ -1,0 +1,3 @@
+namespace ShooterEngine.General.Pool;
+
+public class PoolWrapper : Interfaces.IPoolWrapper;

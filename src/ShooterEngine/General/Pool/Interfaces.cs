@@ -1,0 +1,3 @@
+namespace ShooterEngine.General.Pool.Interfaces;
+
+public interface IPoolWrapper;

@@ -1,0 +1,5 @@
+namespace ShooterEngine.General.UiUtility;
+
+public interface IUiUtility;
+
+public class UiUtility : IUiUtility;
