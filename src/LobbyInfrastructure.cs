@@ -83,19 +83,11 @@ using ShooterEngine.General.SettingsWindow.Interfaces;
 using ShooterEngine.General.UiUtility;
 using ShooterEngine.General.WindowFSM.Controllers;
 using Zenject;
-using AudioController2D = Engine.Extensions.AudioController.Controllers.AudioController2D;
-using DailyTasksWindowController = ShooterEngine.General.DailyTasks.Lobby.Controllers.DailyTasksWindowController;
 using ESceneType = General.Enums.ESceneType;
 using GameModeProvider = ShooterEngine.General.GameModeProvider.Controllers.GameModeProvider;
 using IGameModeProvider = ShooterEngine.General.GameModeProvider.Interfaces.IGameModeProvider;
 using IPoolWrapper = ShooterEngine.General.Pool.Interfaces.IPoolWrapper;
-using IRoomCreatorController = ShooterEngine.GameCore.Lobby.RoomCreator.Interfaces.IRoomCreatorController;
-using LobbyMonoBehaviourStorage = Infrastructures.MonoBehaviorStorages.LobbyMonoBehaviourStorage;
-using LobbyWindowFsm = ShooterEngine.General.WindowFSM.Controllers.LobbyWindowFsm;
-using NicknameValidator = ShooterEngine.GameCore.Login.Controllers.NicknameValidator;
 using PoolWrapper = ShooterEngine.General.Pool.PoolWrapper;
-using RoomCreatorController = ShooterEngine.GameCore.Lobby.RoomCreator.Controllers.RoomCreatorController;
-using UiUtility = ShooterEngine.General.UiUtility.UiUtility;
 
 namespace Infrastructures
 {
