@@ -126,8 +126,7 @@ namespace Infrastructures
             var lobbyMonoBehaviourStorage = UnityEngine.Object.FindObjectOfType<LobbyMonoBehaviourStorage>();
             // The currency storage is created directly rather than by the container so the same
             // instance can be bound by value; it is later loaded and handed to the balance view.
-            var currencyStorage = new CurrencyStorage<ECurrencyType>();
-            _container.Bind<ICurrencyStorage<ECurrencyType>>().FromInstance(currencyStorage);
+            _container.Bind<ICurrencyStorage<ECurrencyType>>().FromInstance(new CurrencyStorage<ECurrencyType>());
             _container.Bind<I2DAudioController>().To<AudioController2D>().AsSingle();
             _container.Bind<I3DAudioController>().To<AudioController3D>().AsSingle();
             _container.Bind<IAudioController>().To<SimpleAudioController>().AsSingle();
